@@ -892,5 +892,14 @@ namespace Default {
         {
             base.AddObject("CobrancaArquivo", cobrancaArquivo);
         }
+
+        /// <summary>
+        /// There are no comments for EtiquetaLayout in the schema.
+        /// </summary>
+        [GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual void AddToEtiquetaLayout(EtiquetaLayout etiquetaLayout)
+        {
+            base.AddObject("EtiquetaLayout", etiquetaLayout);
+        }
     }
 }

@@ -890,6 +890,57 @@ namespace Default
                 return this._Usuario;
             }
         }
+        
+        /// <summary>
+        /// There are no comments for Etiqueta in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("Etiqueta")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<GalreTor.Domain.Entities.Etiqueta> Etiqueta
+        {
+            get
+            {
+                if ((this._Etiqueta == null))
+                {
+                    this._Etiqueta = base.CreateQuery<GalreTor.Domain.Entities.Etiqueta>("Etiqueta");
+                }
+                return this._Etiqueta;
+            }
+        }
+        
+        /// <summary>
+        /// There are no comments for EtiquetaLayout in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("EtiquetaLayout")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<GalreTor.Domain.Entities.EtiquetaLayout> EtiquetaLayout
+        {
+            get
+            {
+                if ((this._EtiquetaLayout == null))
+                {
+                    this._EtiquetaLayout = base.CreateQuery<GalreTor.Domain.Entities.EtiquetaLayout>("EtiquetaLayout");
+                }
+                return this._EtiquetaLayout;
+            }
+        }
+        
+        /// <summary>
+        /// There are no comments for ViewEtiqueta in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("ViewEtiqueta")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<GalreTor.Domain.Views.ViewEtiqueta> ViewEtiqueta
+        {
+            get
+            {
+                if ((this._ViewEtiqueta == null))
+                {
+                    this._ViewEtiqueta = base.CreateQuery<GalreTor.Domain.Views.ViewEtiqueta>("ViewEtiqueta");
+                }
+                return this._ViewEtiqueta;
+            }
+        }
         #endregion
     }
 }

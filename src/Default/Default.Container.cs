@@ -879,5 +879,29 @@ namespace Default
                 return this._ProdutoEstoque;
             }
         }
+        /// <summary>
+        /// The service's schema (CSDL), read once from the Container.csdl resource; the stand-in server
+        /// serves the same file at $metadata.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private abstract class GeneratedEdmModel
+        {
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+            private static global::Microsoft.OData.Edm.IEdmModel ParsedModel = LoadModelFromResource();
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+            public static global::Microsoft.OData.Edm.IEdmModel GetInstance()
+            {
+                return ParsedModel;
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+            private static global::Microsoft.OData.Edm.IEdmModel LoadModelFromResource()
+            {
+                using (global::System.IO.Stream stream = typeof(Container).Assembly.GetManifestResourceStream("Container.csdl"))
+                using (global::System.Xml.XmlReader reader = global::System.Xml.XmlReader.Create(stream))
+                {
+                    return global::Microsoft.OData.Edm.Csdl.CsdlReader.Parse(reader);
+                }
+            }
+        }
     }
 }

@@ -11,7 +11,7 @@ namespace GalreTor.Domain.Entities {
     /// <KeyProperties>
     /// CodigoAnaliseTipo
     /// </KeyProperties>
-    [Key("CodigoAnaliseTipo")]
+    [Microsoft.OData.Client.Key("CodigoAnaliseTipo")]
     [OriginalName("AnaliseTipo")]
     public partial class AnaliseTipo : BaseEntityType, INotifyPropertyChanged {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]

@@ -3,8 +3,6 @@ using GalreTor.Domain.Entities;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using System.Windows;
-using System.Windows.Controls;
 
 namespace GalreTor.Domain.Entities
 {

@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using System.CodeDom.Compiler;
 namespace GalreTor.Domain.Entities
 {
-    [Key("CodigoTipoPessoa")]
+    [Microsoft.OData.Client.Key("CodigoTipoPessoa")]
     [OriginalNameAttribute("TipoPessoa")]
     public class TipoPessoa: BaseEntityType, INotifyPropertyChanged
     {

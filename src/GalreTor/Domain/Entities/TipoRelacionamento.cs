@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using System.CodeDom.Compiler;
 namespace GalreTor.Domain.Entities
 {
-    [Key("CodigoTipoRelacionamento")]
+    [Microsoft.OData.Client.Key("CodigoTipoRelacionamento")]
     [OriginalNameAttribute("TipoRelacionamento")]
     public class TipoRelacionamento: BaseEntityType, INotifyPropertyChanged
     {

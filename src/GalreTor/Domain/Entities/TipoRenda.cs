@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using System.CodeDom.Compiler;
 namespace GalreTor.Domain.Entities
 {
-    [Key("CodigoTipoRenda")]
+    [Microsoft.OData.Client.Key("CodigoTipoRenda")]
     [OriginalNameAttribute("TipoRenda")]
     public class TipoRenda: BaseEntityType, INotifyPropertyChanged
     {

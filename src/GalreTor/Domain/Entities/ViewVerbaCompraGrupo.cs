@@ -3,7 +3,7 @@ namespace GalreTor.Domain.Entities {
     using System.ComponentModel.DataAnnotations;
     
     
-    [Key("CodigoVerbaCompraGrupo")]
+    [Microsoft.OData.Client.Key("CodigoVerbaCompraGrupo")]
     [OriginalName("ViewVerbaCompraGrupo")]
     public class ViewVerbaCompraGrupo : BaseEntityType, System.ComponentModel.INotifyPropertyChanged {
         
