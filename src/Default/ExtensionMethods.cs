@@ -27,6 +27,24 @@ namespace Default
       // body as "Etiquetas".
       return new global::Microsoft.OData.Client.DataServiceActionQuery(_source.Context, _source.AppendRequestUri("Default.SolicitarEtiqueta"), new global::Microsoft.OData.Client.BodyOperationParameter("Etiquetas", Etiquetas));
     }
+
+    /// <summary>
+    /// Get an entity of type global::GalreTor.Domain.Entities.Etiqueta specified by key from an entity set
+    /// </summary>
+    public static global::Microsoft.OData.Client.DataServiceQuerySingle<global::GalreTor.Domain.Entities.Etiqueta> ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::GalreTor.Domain.Entities.Etiqueta> _source, int codigoEtiqueta)
+    {
+      global::System.Collections.Generic.IDictionary<string, object> _keys = new global::System.Collections.Generic.Dictionary<string, object> { { "CodigoEtiqueta", codigoEtiqueta } };
+      return new global::Microsoft.OData.Client.DataServiceQuerySingle<global::GalreTor.Domain.Entities.Etiqueta>(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+    }
+
+    /// <summary>
+    /// Get an entity of type global::GalreTor.Domain.Entities.EtiquetaLayout specified by key from an entity set
+    /// </summary>
+    public static global::Microsoft.OData.Client.DataServiceQuerySingle<global::GalreTor.Domain.Entities.EtiquetaLayout> ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::GalreTor.Domain.Entities.EtiquetaLayout> _source, int codigoEtiquetaLayout)
+    {
+      global::System.Collections.Generic.IDictionary<string, object> _keys = new global::System.Collections.Generic.Dictionary<string, object> { { "CodigoEtiquetaLayout", codigoEtiquetaLayout } };
+      return new global::Microsoft.OData.Client.DataServiceQuerySingle<global::GalreTor.Domain.Entities.EtiquetaLayout>(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+    }
   
   }
 }
