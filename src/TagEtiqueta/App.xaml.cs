@@ -8,7 +8,6 @@ using Microsoft.Extensions.DependencyInjection;
 using TagEtiqueta.APP.Model;
 using TagEtiqueta.APP.Services;
 using TagEtiqueta.Core;
-using TagEtiqueta.Extensions;
 using RestSharp;
 using System.IO.Ports;
 

@@ -1,5 +1,4 @@
 using TagEtiqueta.APP.Core;
-using TagEtiqueta.APP.Infra;
 
 namespace TagEtiqueta
 {

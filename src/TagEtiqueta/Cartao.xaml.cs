@@ -2,7 +2,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using TagEtiqueta.APP.Core;
-using TagEtiqueta.APP.Infra;
 using TagEtiqueta.APP.ViewModel;
 using GalreTor.Domain.Entities;
 using ModernWpf.Controls;

@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using TagEtiqueta.APP.Model;
+using TagEtiqueta.APP.Services;
+using Xunit;
+
+namespace TagEtiqueta.Tests
+{
+    public class SettingsTests
+    {
+        [Fact]
+        public void SavingAgainReplacesTheSingleRecordAndAFreshOneClearsTheSignIn()
+        {
+            // ConfigService keeps the settings file under the user's ApplicationData folder, which is
+            // XDG_CONFIG_HOME here: point it at a temporary folder.
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+            var config = new ConfigService();
+            config.Init();
+            var database = new DatabaseService(config);
+            Assert.Null(database.GetSettings());
+
+            database.SaveSettings(new Settings { Tenant = "loja", UserName = "gerente", Token = "primeiro" });
+            var primeiro = database.GetSettings();
+            database.SaveSettings(new Settings { Tenant = "loja", UserName = "gerente", Token = "segundo", PodeEditar = true, CodigoEmpresa = 2 });
+            var segundo = database.GetSettings();
+            // Sair
+            database.SaveSettings(new Settings());
+            var saida = database.GetSettings();
+
+            Assert.StartsWith(folder, config.GetAppPath("data.db"));
+            Assert.NotEqual(Guid.Empty, primeiro.Id);
+            Assert.Equal(primeiro.Id, segundo.Id);
+            Assert.Equal(("segundo", true, 2), (segundo.Token, segundo.PodeEditar, segundo.CodigoEmpresa));
+            Assert.Equal(primeiro.Id, saida.Id);
+            Assert.Equal((null, null, false, 0), (saida.UserName, saida.Token, saida.PodeEditar, saida.CodigoEmpresa));
+        }
+    }
+}
