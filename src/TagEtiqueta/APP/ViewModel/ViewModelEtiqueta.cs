@@ -246,8 +246,9 @@ namespace TagEtiqueta.APP.ViewModel
 
         private void DeleteProduto(object param)
         {
-            // The command parameter is the volume count. Null means 0, and text that is not a
-            // number makes int.Parse throw on the worker thread.
+            // The command parameter is the company code whose labels are all removed, as
+            // RemoveProduto reads it. Null means 0, which removes only the selected row; text that
+            // is not a number makes int.Parse throw on the worker thread.
             int volumes = param == null ? 0 : int.Parse(param.ToString());
             App.AppState.IsBusy = true;
             // With no row selected, a null code is passed to the service.
