@@ -1,12 +1,16 @@
 using System;
 using System.IO;
+using System.Linq;
+using GalreTor.Domain.Entities;
 using TagEtiqueta.APP.Model;
 using TagEtiqueta.APP.Services;
+using TagEtiqueta.APP.ViewModel;
 using Xunit;
 
 namespace TagEtiqueta.Tests
 {
-    public class SettingsTests
+    /// <summary>The program's own files that need no WPF.</summary>
+    public class ProgramTests
     {
         [Fact]
         public void SavingAgainReplacesTheSingleRecordAndAFreshOneClearsTheSignIn()
@@ -34,6 +38,24 @@ namespace TagEtiqueta.Tests
             Assert.Equal(("segundo", true, 2), (segundo.Token, segundo.PodeEditar, segundo.CodigoEmpresa));
             Assert.Equal(primeiro.Id, saida.Id);
             Assert.Equal((null, null, false, 0), (saida.UserName, saida.Token, saida.PodeEditar, saida.CodigoEmpresa));
+        }
+
+        [Fact]
+        public void EachVolumeLabelIsACopyWithItsOwnNumber()
+        {
+            var volume = new ModelVolumes { Codigo = "000000000012345", Quantidade = 3, DestinoEndereco = new PessoaEndereco { Logradouro = "RUA AURORA" } };
+
+            // One label per volume, as Volumes.xaml.cs builds them for the report.
+            var etiquetas = Enumerable.Range(0, volume.Quantidade).Select(i =>
+            {
+                var etiqueta = (ModelVolumes)volume.Clone();
+                etiqueta.Quantidade = i + 1;
+                return etiqueta;
+            }).ToList();
+
+            Assert.Equal(new[] { 1, 2, 3 }, etiquetas.Select(e => e.Quantidade));
+            Assert.Equal(3, volume.Quantidade);
+            Assert.All(etiquetas, e => Assert.Equal(("000000000012345", "RUA AURORA"), (e.Codigo, e.DestinoEndereco.Logradouro)));
         }
     }
 }
