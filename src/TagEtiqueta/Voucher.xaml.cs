@@ -142,6 +142,7 @@ namespace TagEtiqueta
         }
         public void Dispose()
         {
+            Application.Current.Windows[0].KeyDown -= MainWindow_KeyDown;
             FastReport.EnvironmentSettings env = new FastReport.EnvironmentSettings();
             env.CustomSaveDialog -= Environment_CustomSaveDialog;
             env.CustomSaveReport -= Environment_CustomSaveReport;

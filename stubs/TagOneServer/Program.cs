@@ -25,9 +25,9 @@ namespace TagOneServer
 
         /// <summary>
         /// Builds the server on the --urls given (loopback addresses only), or on DefaultUrl, with
-        /// its data from dataFile or from data.json beside it.
+        /// its data from data.json beside it.
         /// </summary>
-        public static WebApplication Create(string[] args, string dataFile = null)
+        public static WebApplication Create(string[] args)
         {
             var builder = WebApplication.CreateBuilder(args);
             var urls = (builder.Configuration["urls"] ?? DefaultUrl).Split(';', StringSplitOptions.RemoveEmptyEntries);
@@ -36,7 +36,7 @@ namespace TagOneServer
                 throw new ArgumentException("The stand-in server listens on loopback addresses only.");
             }
             builder.WebHost.UseUrls(urls);
-            builder.Services.AddSingleton(Store.Load(dataFile ?? Path.Combine(AppContext.BaseDirectory, "data.json")));
+            builder.Services.AddSingleton(Store.Load(Path.Combine(AppContext.BaseDirectory, "data.json")));
             builder.Services.AddSingleton<Sessions>();
             builder.Services.AddControllers().AddApplicationPart(typeof(Server).Assembly).AddOData(options => options
                 .AddRouteComponents("odata", LoadModel())
@@ -94,8 +94,7 @@ namespace TagOneServer
             var form = request.HasFormContentType ? request.Form : null;
             string tenant = request.Headers["tenant"];
             var usuario = form == null || form["grant_type"] != "password" ? null
-                : store.Usuarios.FirstOrDefault(u => u.Tenant == tenant && !string.IsNullOrEmpty(u.UserName)
-                    && u.UserName == form["UserName"] && u.Password == form["Password"]);
+                : store.Usuarios.FirstOrDefault(u => u.Tenant == tenant && u.UserName == form["UserName"] && u.Password == form["Password"]);
             if (usuario == null)
             {
                 return Results.Json(new Dictionary<string, string>
