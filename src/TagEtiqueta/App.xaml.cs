@@ -21,6 +21,7 @@ public partial class App : Application
     public static ServiceCollection Services { get; set; } = new ServiceCollection();
     public static ServiceProvider ServiceProvider;
     public static string TagOneUrl;
+    public static string GitHubApiUrl;
     public static AppState AppState = new();
     GitAuthentication gitAuthentication = new GitAuthentication("example-org/TagEtiqueta", "<GITHUB_TOKEN>");
 
@@ -29,6 +30,7 @@ public partial class App : Application
         log4net.Config.XmlConfigurator.Configure();
         ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
         TagOneUrl = ConfigurationManager.AppSettings["TagOneUrl"].ToString();
+        GitHubApiUrl = ConfigurationManager.AppSettings["GitHubApiUrl"].ToString();
         CheckUpdate();
         LoadDepedencies();
         Init();

@@ -2,7 +2,7 @@
 // loopback that answers the calls TagEtiqueta makes, computed from data.json and kept in memory while
 // it runs. POST api/token issues bearer tokens for a tenant's users; every odata request must carry
 // that tenant's header and one of its tokens. $metadata serves src/Default/Container.csdl, the schema
-// the client embeds.
+// the client embeds. It also stands in for the releases API of the update check (Releases.cs).
 using System.Collections.Concurrent;
 using System.Net;
 using System.Xml;
@@ -63,6 +63,7 @@ namespace TagOneServer
             app.UseRouting();
             app.MapPost("/api/token", (HttpRequest request, Store store, Sessions sessions) => sessions.Token(request, store));
             app.MapControllers();
+            Releases.Map(app);
             return app;
         }
 

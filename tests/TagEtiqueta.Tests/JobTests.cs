@@ -1,196 +1,253 @@
 using System;
-using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
-using System.Net;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Input;
 using Default;
 using GalreTor.Domain.Entities;
-using Microsoft.OData.Client;
+using TagEtiqueta.APP.Model;
+using TagEtiqueta.APP.Services;
+using TagEtiqueta.APP.ViewModel;
 using Xunit;
 
 namespace TagEtiqueta.Tests
 {
     /// <summary>
-    /// Each job's server calls, made through Default.Container with the queries TagOneService builds,
-    /// against the stand-in server.
+    /// Each job through the program's own view models and services, their commands run as the pages
+    /// run them, against the stand-in server.
     /// </summary>
     public class JobTests
     {
-        [Fact]
-        public async Task ProductLabelsAreRequestedListedAndRemoved()
+        private static readonly TimeSpan Espera = TimeSpan.FromSeconds(30);
+        private readonly TagOneStandIn server = Programa.Server;
+        private readonly DatabaseService database = App.ServiceProvider.GetService(typeof(DatabaseService)) as DatabaseService;
+        private readonly TagOneService tagOneService = App.ServiceProvider.GetService(typeof(TagOneService)) as TagOneService;
+
+        public JobTests()
         {
-            await using var server = await TagOneStandIn.StartAsync();
-            var container = server.CreateContainer();
+            ErrorDialog.Shown.Clear();
+        }
 
-            // AddProduto
-            container.Etiqueta.SolicitarEtiqueta(new List<Etiqueta>
+        /// <summary>Runs a command on its worker and waits until the worker clears App.AppState.IsBusy.</summary>
+        private static void Executar(ICommand comando, object parametro = null)
+        {
+            using var livre = new ManualResetEventSlim();
+            PropertyChangedEventHandler handler = (sender, e) =>
             {
-                new Etiqueta { CodigoEmpresa = 1, CodigoProdutoEstoque = 2001, Quantidade = 3 }
-            }).Execute();
-            // GetEtiquetas, on a new container as it does
-            var etiquetas = server.CreateContainer().ViewEtiqueta.Where(w => w.CodigoEmpresa == 1).ToList();
-            Assert.Equal(new[] { 1001L, 2001L }, etiquetas.Select(e => e.CodigoProdutoEstoque));
-            Assert.Equal("CALCA JEANS", etiquetas[1].NomeProduto);
-
-            // RemoveProduto with a label's code
-            container.DeleteObject(container.Etiqueta.ByKey(etiquetas[0].CodigoEtiqueta).GetValue());
-            container.SaveChanges();
-            Assert.Equal(new[] { 2001L }, server.CreateContainer().ViewEtiqueta.Where(w => w.CodigoEmpresa == 1).ToList().Select(e => e.CodigoProdutoEstoque));
-
-            // RemoveProduto with a company's code: every label of that company, and only those
-            foreach (var item in container.Etiqueta.Where(w => w.CodigoEmpresa == 1).ToList())
+                if (e.PropertyName == nameof(AppState.IsBusy) && !App.AppState.IsBusy)
+                {
+                    livre.Set();
+                }
+            };
+            App.AppState.PropertyChanged += handler;
+            try
             {
-                container.DeleteObject(item);
+                comando.Execute(parametro);
+                Assert.True(livre.Wait(Espera));
             }
-            container.SaveChanges();
-            var restantes = server.CreateContainer().ViewEtiqueta.ToList();
-            Assert.Equal(new[] { 2 }, restantes.Select(e => e.CodigoEmpresa));
+            finally
+            {
+                App.AppState.PropertyChanged -= handler;
+            }
+        }
+
+        /// <summary>Runs LoadCommand or LoginCommand, as Login.xaml does, and returns what LoadCompleted reports.</summary>
+        private static bool Entrar(ViewModelLogin login, ICommand comando)
+        {
+            var resultado = new TaskCompletionSource<bool>();
+            login.LoadCompleted += (sender, e) => resultado.TrySetResult((bool)sender);
+            comando.Execute(null);
+            Assert.True(resultado.Task.Wait(Espera));
+            return resultado.Task.Result;
+        }
+
+        private static void Entrar(string userName, string password)
+        {
+            var login = new ViewModelLogin();
+            login.Settings.Tenant = "loja";
+            login.Settings.UserName = userName;
+            login.Settings.PassWord = password;
+            Assert.True(Entrar(login, login.LoginCommand));
         }
 
         [Fact]
-        public async Task ProductLookupFindsAStockCodeWithItsProductOrNothing()
+        public void SignInChecksTheSavedSessionAndSavesANewOne()
         {
-            await using var server = await TagOneStandIn.StartAsync();
-            var container = server.CreateContainer();
+            // No saved session, as after Sair.
+            database.SaveSettings(new Settings());
+            var login = new ViewModelLogin();
+            Assert.False(Entrar(login, login.LoadCommand));
 
-            var produto = container.ProdutoEstoque.Expand(p => p.Produto).Where(w => w.CodigoProdutoEstoque == 1002L).FirstOrDefault();
-            var ausente = container.ProdutoEstoque.Expand(p => p.Produto).Where(w => w.CodigoProdutoEstoque == 9999L).FirstOrDefault();
+            login.Settings.Tenant = "loja";
+            login.Settings.UserName = "gerente";
+            login.Settings.PassWord = "errada";
+            Assert.False(Entrar(login, login.LoginCommand));
+            Assert.StartsWith("invalid_grant\r", Assert.Single(ErrorDialog.Shown));
 
-            Assert.Equal("CAMISA POLO AZUL", produto.Produto.NomeProduto);
-            Assert.Null(ausente);
+            login.Settings.PassWord = "gerente123";
+            Assert.True(Entrar(login, login.LoginCommand));
+            var settings = database.GetSettings();
+            Assert.NotNull(settings.Token);
+            Assert.Equal(("Gerente da Loja", true, 1), (settings.FullName, settings.PodeEditar, settings.CodigoEmpresa));
+
+            var novo = new ViewModelLogin();
+            Assert.True(Entrar(novo, novo.LoadCommand));
         }
 
         [Fact]
-        public async Task OnlyActiveCompaniesAreListed()
+        public void ProductLabelsAreListedLookedUpAddedAndRemoved()
         {
-            await using var server = await TagOneStandIn.StartAsync();
+            Entrar("gerente", "gerente123");
+            var pagina = new ViewModelEtiqueta();
+            Assert.Equal(new[] { 1, 2 }, pagina.Empresas.Select(e => e.CodigoEmpresa));
+            Assert.Equal(1, pagina.EmpresaSelecionada.CodigoEmpresa);
 
-            var empresas = server.CreateContainer().Empresa.Where(w => w.Situacao == true).ToList();
+            Executar(pagina.LoadCommand);
+            Assert.Equal(new[] { 1001L }, pagina.Itens.Select(e => e.CodigoProdutoEstoque));
 
-            Assert.Equal(new[] { 1, 2 }, empresas.Select(e => e.CodigoEmpresa));
+            pagina.ProdutoForm.CodigoProdutoEstoque = 9999;
+            Executar(pagina.BuscaProdutoCommand);
+            Assert.Null(pagina.ProdutoForm.Produto);
+            Assert.Equal("Produto não encontrado", Assert.Single(ErrorDialog.Shown));
+
+            pagina.ProdutoForm.CodigoProdutoEstoque = 2001;
+            Executar(pagina.BuscaProdutoCommand);
+            Assert.Equal("CALCA JEANS", pagina.ProdutoForm.Produto.NomeProduto);
+
+            pagina.ProdutoForm.Quantidade = 3;
+            Executar(pagina.AddProdutoCommand);
+            Assert.Equal(new[] { 1001L, 2001L }, pagina.Itens.Select(e => e.CodigoProdutoEstoque));
+
+            pagina.LinhaSelecionada = pagina.Itens[0];
+            Executar(pagina.DeleteProdutoCommand);
+            Assert.Equal(new[] { 2001L }, pagina.Itens.Select(e => e.CodigoProdutoEstoque));
+
+            Executar(pagina.DeleteProdutoCommand, pagina.EmpresaSelecionada.CodigoEmpresa);
+            Assert.Empty(pagina.Itens);
+            Assert.NotEmpty(tagOneService.GetEtiquetas(2));
         }
 
         [Fact]
-        public async Task TransferIsFoundWithBothCompanies()
+        public void VolumesOfATransferOrAnInvoiceAreFound()
         {
-            await using var server = await TagOneStandIn.StartAsync();
+            Entrar("gerente", "gerente123");
+            var pagina = new ViewModelVolumes { Codigo = 12345, Tipo = 0 };
 
-            var transf = server.CreateContainer().Transferencia.Expand(e => e.Empresa).Expand(e => e.EmpresaDestino)
-                .Where(w => w.CodigoTransferencia == "000000000012345").ToList().FirstOrDefault();
+            Executar(pagina.BuscarCommand);
+            var transferencia = Assert.Single(pagina.Itens);
+            Assert.Equal(("000000000012345", "LOJA CENTRO", "LOJA SHOPPING", 3), (transferencia.Codigo, transferencia.Origem, transferencia.Destino, transferencia.Quantidade));
 
-            Assert.Equal("LOJA CENTRO", transf.Empresa.NomeEmpresa);
-            Assert.Equal("LOJA SHOPPING", transf.EmpresaDestino.NomeEmpresa);
-            Assert.Equal(3, transf.VolumeQuantidade);
-            Assert.Equal(new DateTimeOffset(2026, 12, 1, 13, 30, 0, TimeSpan.Zero), transf.DataHoraTransferencia);
+            pagina.Codigo = 67890;
+            pagina.Tipo = 1;
+            Executar(pagina.BuscarCommand);
+            var nota = Assert.Single(pagina.Itens);
+            Assert.Equal(("COMERCIAL CENTRO LTDA LOJA CENTRO", "MARIA DA SILVA ", 2), (nota.Origem, nota.Destino, nota.Quantidade));
+            Assert.Equal(("RUA DIREITA", "RUA AURORA", "SAO PAULO"), (nota.OrigemEndereco.Logradouro, nota.DestinoEndereco.Logradouro, nota.DestinoEndereco.Cidade.NomeCidade));
+            Assert.Equal(("TRANSPORTES RAPIDO LTDA", "44.444.444/0001-44", "RODOVIA DOS BANDEIRANTES"), (nota.Transportadora, nota.TransportadoraDocumento, nota.TransportadoraEndereco.Logradouro));
+
+            pagina.Codigo = 67891;
+            Executar(pagina.BuscarCommand);
+            Assert.Equal("Nota não possui dados de transporte!", Assert.Single(ErrorDialog.Shown));
+            Assert.Same(nota, Assert.Single(pagina.Itens));
+
+            pagina.DeleteCommand.Execute(null);
+            Assert.True(SpinWait.SpinUntil(() => pagina.Itens.Count == 0, Espera));
         }
 
         [Fact]
-        public async Task InvoiceIsFoundWithEveryExpandBuscarVolumesAsks()
+        public void VouchersAreFoundByCodeOrGrouper()
         {
-            await using var server = await TagOneStandIn.StartAsync();
-            var container = server.CreateContainer();
+            Entrar("gerente", "gerente123");
+            var pagina = new ViewModelVoucher { CodigoVoucher = "VALE-0003" };
 
-            var nota = container.Nota.Expand(e => e.Destinatario)
-                .Expand(e => e.Destinatario.PessoaEnderecos)
-                .Expand(e => e.Emitente)
-                .Expand("Emitente($expand=PessoaEnderecos($expand=Cidade,Bairro))")
-                .Expand("Destinatario($expand=PessoaEnderecos($expand=Cidade,Bairro))")
-                .Expand(e => e.NotaTransporte)
-                .Expand(e => e.NotaTransporte.Transportadora)
-                .Expand(e => e.NotaTransporte.Transportadora.PessoaEnderecos)
-                .Expand("NotaTransporte($expand=Transportadora($expand=PessoaEnderecos($expand=Cidade,Bairro)))")
-                .Where(w => w.CodigoNota == "000000000067890").ToList().FirstOrDefault();
-            var empresaEmitente = container.Empresa.Where(w => w.CodigoPessoa == nota.CodigoEmitente).ToList().FirstOrDefault();
-            var empresaDestinatario = container.Empresa.Where(w => w.CodigoPessoa == nota.CodigoDestinatario).ToList().FirstOrDefault();
+            Executar(pagina.LoadCommand);
+            Assert.Equal(new[] { "VALE-0003" }, pagina.Itens.Select(v => v.CodigoVoucher));
 
-            Assert.Equal("LOJA CENTRO", empresaEmitente.NomeEmpresa);
-            Assert.Null(empresaDestinatario);
-            Assert.Equal("SAO PAULO", nota.Emitente.PessoaEnderecos.FirstOrDefault(w => w.Padrao).Cidade.NomeCidade);
-            Assert.Equal("RUA AURORA", nota.Destinatario.PessoaEnderecos.FirstOrDefault(w => w.Padrao).Logradouro);
-            Assert.Equal(2, nota.NotaTransporte.VolumeQuantidade);
-            var enderecoTransportadora = nota.NotaTransporte.Transportadora.PessoaEnderecos.FirstOrDefault(w => w.Padrao);
-            Assert.Equal(10, enderecoTransportadora.Bairro.CodigoBairro);
-            Assert.Equal("TRANSPORTES RAPIDO LTDA", nota.NotaTransporte.Transportadora.NomePessoa);
-        }
+            pagina.CodigoVoucher = "";
+            pagina.Agrupador = "NATAL2026";
+            Executar(pagina.LoadCommand);
+            Assert.Equal(new[] { "VALE-0001", "VALE-0002" }, pagina.Itens.Select(v => v.CodigoVoucher));
+            Assert.True(pagina.isEnabledEdit);
 
-        [Theory]
-        [InlineData("VALE-0003", null, new[] { "VALE-0003" })]
-        [InlineData(null, "NATAL2026", new[] { "VALE-0001", "VALE-0002" })]
-        [InlineData("VALE-0001", "TROCA", new string[0])]
-        public async Task VouchersAreFoundByCodeOrGrouper(string codigoVoucher, string agrupador, string[] esperados)
-        {
-            await using var server = await TagOneStandIn.StartAsync();
-
-            var vouchers = server.CreateContainer().ViewVoucher.Where(w => (w.CodigoVoucher == codigoVoucher || codigoVoucher == null) &&
-                                     (w.Agrupador == agrupador || agrupador == null)).ToList();
-
-            Assert.Equal(esperados, vouchers.Select(v => v.CodigoVoucher));
+            pagina.Agrupador = null;
+            Executar(pagina.LoadCommand);
+            Assert.Equal("Informe codigo do voucher ou agrupador!", Assert.Single(ErrorDialog.Shown));
+            Assert.Equal(2, pagina.Itens.Count);
         }
 
         [Fact]
-        public async Task CardholderIsFoundByFormattedCpfWithTheCard()
+        public void ALoyaltyCardIsFoundByCpf()
         {
-            await using var server = await TagOneStandIn.StartAsync();
-            var container = server.CreateContainer();
-            string cpf = Convert.ToUInt64("12345678901").ToString(@"000\.000\.000\-00");
+            Entrar("gerente", "gerente123");
+            var pagina = new ViewModelCartao { Cpf = "12345678901" };
 
-            var pessoa = container.Pessoa.Expand(e => e.PessoaCredito).Where(w => w.CpfCnpj == cpf).ToList().FirstOrDefault();
-            var semCartao = container.Pessoa.Expand(e => e.PessoaCredito).Where(w => w.CpfCnpj == "987.654.321-00").ToList().FirstOrDefault();
+            Executar(pagina.BuscarCommand);
+            Assert.Equal(("MARIA DA SILVA", "123.456.789-01"), (pagina.Cartao.NomePessoa, pagina.Cartao.CPF));
+            Assert.Equal(new[] { "1111", "2222", "3333", "4444" }, new[] { pagina.Cartao.Numero1, pagina.Cartao.Numero2, pagina.Cartao.Numero3, pagina.Cartao.Numero4 });
 
-            Assert.Equal("MARIA DA SILVA", pessoa.NomePessoa);
-            Assert.Equal("1111-2222-3333-4444", pessoa.PessoaCredito.CartaoFidelidade);
-            Assert.Null(semCartao.PessoaCredito);
+            pagina.Cpf = "11122233344";
+            Executar(pagina.BuscarCommand);
+            Assert.Null(pagina.Cartao);
+            Assert.Equal("Pessoa não encontrada!", Assert.Single(ErrorDialog.Shown));
         }
 
         [Fact]
-        public async Task LayoutsAreListedByKindAddedAndUpdated()
+        public void LayoutsAreSavedUpdatedAndTurnedOn()
         {
-            await using var server = await TagOneStandIn.StartAsync();
-            var container = server.CreateContainer();
+            Entrar("gerente", "gerente123");
+            var pagina = new ViewModelVolumes();
 
-            Assert.Equal(new[] { "PRODUTO PADRAO", "PRODUTO ANTIGO" }, container.EtiquetaLayout.Where(w => w.TipoEtiqueta == 1).ToList().Select(l => l.NomeLayout));
+            // As Volumes.xaml.cs's designer save builds a layout under a new name; its insert is not
+            // awaited, and the server's answer gives it its key.
+            var novo = new EtiquetaLayout { NomeLayout = "VOLUME GRANDE", ConteudoLayout = Encoding.UTF8.GetBytes("<Report />"), TipoEtiqueta = 4 };
+            pagina.SaveLayout(novo);
+            Assert.True(SpinWait.SpinUntil(() => novo.CodigoEtiquetaLayout > 0, Espera));
+            var layout = Assert.Single(new ViewModelVolumes().EtiquetaLayouts, l => l.NomeLayout == "VOLUME GRANDE");
+            Assert.True(server.CreateContainer().EtiquetaLayout.ByKey(layout.CodigoEtiquetaLayout).GetValue().Situacao);
 
-            // SaveReport
-            var novo = new EtiquetaLayout { NomeLayout = "VOLUME GRANDE", ConteudoLayout = Encoding.UTF8.GetBytes("<Report />"), TipoEtiqueta = 4, Situacao = true };
-            container.AddToEtiquetaLayout(novo);
-            await container.SaveChangesAsync();
-            // UpdateReport
-            var atualizar = container.EtiquetaLayout.ByKey(5).GetValue();
-            atualizar.ConteudoLayout = Encoding.UTF8.GetBytes("<Report Name=\"NOVO\" />");
-            atualizar.Situacao = false;
-            container.UpdateObject(atualizar);
-            container.SaveChanges();
+            // The same name: the open layout's content is updated.
+            layout.ConteudoLayout = Encoding.UTF8.GetBytes("<Report Name=\"2\" />");
+            pagina.UpdateLayout(layout);
+            Assert.Equal("<Report Name=\"2\" />", Encoding.UTF8.GetString(server.CreateContainer().EtiquetaLayout.ByKey(layout.CodigoEtiquetaLayout).GetValue().ConteudoLayout));
 
-            var volumes = server.CreateContainer().EtiquetaLayout.Where(w => w.TipoEtiqueta == 4).ToList();
-            Assert.Equal(new[] { "VOLUME", "VOLUME GRANDE" }, volumes.Select(l => l.NomeLayout));
-            Assert.Equal("<Report Name=\"NOVO\" />", Encoding.UTF8.GetString(volumes[0].ConteudoLayout));
-            Assert.False(volumes[0].Situacao);
-            Assert.Equal("<Report />", Encoding.UTF8.GetString(volumes[1].ConteudoLayout));
-        }
-
-        [Theory]
-        [InlineData("gerente", "gerente123", true)]
-        [InlineData("caixa", "caixa123", false)]
-        public async Task LayoutEditingFollowsTheProdutoRole(string userName, string password, bool podeEditar)
-        {
-            await using var server = await TagOneStandIn.StartAsync(userName, password);
-
-            var roles = server.CreateContainer().Usuario.GetLoggedRoles().Execute();
-
-            Assert.Equal(podeEditar, roles.Any(w => w == "PRODUTO"));
+            // ModalEtiquetaLayout's switch on an inactive layout.
+            var antigo = new ViewModelEtiqueta().EtiquetaLayouts.Single(l => !l.Situacao);
+            antigo.Situacao = true;
+            tagOneService.UpdateReport(antigo);
+            Assert.True(server.CreateContainer().EtiquetaLayout.ByKey(antigo.CodigoEtiquetaLayout).GetValue().Situacao);
         }
 
         [Fact]
-        public async Task SignInRefusesAWrongPasswordAndRequestsRefuseAWrongToken()
+        public void SettingsChangeTheCompanyAndSairSignsOut()
         {
-            await using var server = await TagOneStandIn.StartAsync();
+            Entrar("gerente", "gerente123");
+            var pagina = new ViewModelConfig();
+            Assert.Equal(1, pagina.EmpresaSelecionada.CodigoEmpresa);
 
-            var recusado = await server.SignInAsync("gerente", "errada");
-            var error = Assert.Throws<DataServiceQueryException>(() => server.CreateContainer("token-errado").Empresa.ToList());
+            pagina.EmpresaSelecionada = pagina.Empresas.Single(e => e.CodigoEmpresa == 2);
+            pagina.SaveSettings();
+            var etiquetas = new ViewModelEtiqueta();
+            Executar(etiquetas.LoadCommand);
+            Assert.Equal(2, etiquetas.EmpresaSelecionada.CodigoEmpresa);
+            Assert.Equal(new[] { 2 }, etiquetas.Itens.Select(e => e.CodigoEmpresa).Distinct());
 
-            Assert.Equal("invalid_grant", recusado.GetProperty("error").GetString());
-            Assert.Equal((int)HttpStatusCode.Unauthorized, error.Response.StatusCode);
+            var shutdowns = Application.Shutdowns;
+            pagina.SairCommand.Execute(null);
+            Assert.True(SpinWait.SpinUntil(() => Application.Shutdowns > shutdowns, Espera));
+            var saida = database.GetSettings();
+            Assert.Equal((null, null, false), (saida.UserName, saida.Token, saida.PodeEditar));
+        }
+
+        [Fact]
+        public void AUserWithoutProdutoMayNotEditLayouts()
+        {
+            Entrar("caixa", "caixa123");
+
+            Assert.False(database.GetSettings().PodeEditar);
+            Assert.False(new ViewModelCartao().isEnabledEdit);
         }
     }
 }

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Default;
@@ -11,8 +14,33 @@ using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.OData.Client;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TagEtiqueta.Tests
 {
+    /// <summary>
+    /// The program as App() joins it after its update check, shared by the whole test run (App's statics
+    /// are): TagOneUrl on the stand-in server, its settings under a temporary folder, and the services
+    /// made by App's own LoadDepedencies and Init.
+    /// </summary>
+    public static class Programa
+    {
+        private static readonly Lazy<TagOneStandIn> server = new Lazy<TagOneStandIn>(() =>
+        {
+            var standIn = TagOneStandIn.StartAsync().GetAwaiter().GetResult();
+            // ConfigService keeps the settings under the user's ApplicationData folder, which is
+            // XDG_CONFIG_HOME here.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName);
+            App.TagOneUrl = App.GitHubApiUrl = standIn.Url;
+            var app = RuntimeHelpers.GetUninitializedObject(typeof(App));
+            typeof(App).GetMethod("LoadDepedencies", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(app, null);
+            typeof(App).GetMethod("Init", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(app, null);
+            return standIn;
+        });
+
+        public static TagOneStandIn Server => server.Value;
+    }
+
     /// <summary>
     /// The stand-in server started in-process on 127.0.0.1 with a free port and its own copy of the
     /// data, and a Container that sends the tenant and token headers the way TagOneService does.

@@ -39,7 +39,7 @@ namespace TagEtiqueta.Core
                 httpclient.DefaultRequestHeaders.Add("User-Agent", "C# App");
                 
                 // Blocks on the task's Result, so the calling thread waits for the releases list.
-                var response = httpclient.GetAsync("https://api.github.com/repos/" + Repo + "/releases");
+                var response = httpclient.GetAsync(App.GitHubApiUrl + "/repos/" + Repo + "/releases");
 
                 var json = response.Result.Content.ReadAsStringAsync();
                 var releases = Json.Decode(json.Result);
@@ -54,7 +54,7 @@ namespace TagEtiqueta.Core
                             {
                                 // The token is put into the user-info part of the URL, so anyone
                                 // who sees the returned string sees the token.
-                                return string.Format("https://{0}:@api.github.com/repos/{1}/releases/assets/{2}", Token, Repo, asset.id);
+                                return string.Format("{0}/repos/{1}/releases/assets/{2}", App.GitHubApiUrl.Replace("://", "://" + Token + ":@"), Repo, asset.id);
                             }
                         }
                     }
