@@ -43,60 +43,48 @@ namespace TagEtiqueta.Tests
 
     /// <summary>
     /// The stand-in server started in-process on 127.0.0.1 with a free port and its own copy of the
-    /// data, and a Container that sends the tenant and token headers the way TagOneService does.
+    /// data, and a Container of gerente's that sends the tenant and token headers the way TagOneService
+    /// does, to see what the server holds.
     /// </summary>
-    public sealed class TagOneStandIn : IAsyncDisposable
+    public sealed class TagOneStandIn
     {
-        private readonly WebApplication app;
         public string Url { get; }
-        public string Token { get; private set; }
+        private string token;
 
         private TagOneStandIn(WebApplication app)
         {
-            this.app = app;
             Url = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.Single();
         }
 
-        public static async Task<TagOneStandIn> StartAsync(string userName = "gerente", string password = "gerente123")
+        public static async Task<TagOneStandIn> StartAsync()
         {
             var app = TagOneServer.Server.Create(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" });
             await app.StartAsync();
             var server = new TagOneStandIn(app);
-            server.Token = (await server.SignInAsync(userName, password)).GetProperty("access_token").GetString();
-            return server;
-        }
-
-        /// <summary>POST api/token with the form LoginService sends.</summary>
-        public async Task<JsonElement> SignInAsync(string userName, string password, string tenant = "loja")
-        {
+            // POST api/token with the form LoginService sends.
             using var client = new HttpClient();
-            var request = new HttpRequestMessage(HttpMethod.Post, Url + "/api/token")
+            var request = new HttpRequestMessage(HttpMethod.Post, server.Url + "/api/token")
             {
                 Content = new FormUrlEncodedContent(new Dictionary<string, string>
                 {
-                    ["UserName"] = userName, ["Password"] = password, ["grant_type"] = "password"
+                    ["UserName"] = "gerente", ["Password"] = "gerente123", ["grant_type"] = "password"
                 })
             };
-            request.Headers.Add("tenant", tenant);
+            request.Headers.Add("tenant", "loja");
             var response = await client.SendAsync(request);
-            return JsonDocument.Parse(await response.Content.ReadAsStringAsync()).RootElement;
+            server.token = JsonDocument.Parse(await response.Content.ReadAsStringAsync()).RootElement.GetProperty("access_token").GetString();
+            return server;
         }
 
-        public Container CreateContainer(string token = null)
+        public Container CreateContainer()
         {
             var container = new Container(new Uri(Url + "/odata/"));
             container.BuildingRequest += (object sender, BuildingRequestEventArgs eventArgs) =>
             {
                 eventArgs.Headers.Add("tenant", "loja");
-                eventArgs.Headers.Add("Authorization", "Bearer " + (token ?? Token));
+                eventArgs.Headers.Add("Authorization", "Bearer " + token);
             };
             return container;
-        }
-
-        public async ValueTask DisposeAsync()
-        {
-            await app.StopAsync();
-            await app.DisposeAsync();
         }
     }
 }
