@@ -153,6 +153,13 @@ namespace TagEtiqueta.Tests
             Assert.Equal("Nota não possui dados de transporte!", Assert.Single(ErrorDialog.Shown));
             Assert.Same(nota, Assert.Single(pagina.Itens));
 
+            // Transport data with no carrier.
+            pagina.Codigo = 67892;
+            Executar(pagina.BuscarCommand);
+            var semTransportadora = Assert.Single(pagina.Itens);
+            Assert.Equal(("000000000067892", 1), (semTransportadora.Codigo, semTransportadora.Quantidade));
+            Assert.Null(semTransportadora.Transportadora);
+
             pagina.DeleteCommand.Execute(null);
             Assert.True(SpinWait.SpinUntil(() => pagina.Itens.Count == 0, Espera));
         }

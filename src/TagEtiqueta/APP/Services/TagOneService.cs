@@ -301,9 +301,9 @@ namespace TagEtiqueta.APP.Services
                         Data = nota.DataEmissao.UtcDateTime,
                         Responsavel = nota.UsuarioAlteracao,
                         Quantidade = nota.NotaTransporte.VolumeQuantidade,
-                        Transportadora = nota.NotaTransporte?.Transportadora.NomePessoa,
-                        TransportadoraDocumento = nota.NotaTransporte?.Transportadora.CpfCnpj,
-                        TransportadoraEndereco = nota.NotaTransporte?.Transportadora.PessoaEnderecos.FirstOrDefault(w => w.Padrao)
+                        Transportadora = nota.NotaTransporte?.Transportadora?.NomePessoa,
+                        TransportadoraDocumento = nota.NotaTransporte?.Transportadora?.CpfCnpj,
+                        TransportadoraEndereco = nota.NotaTransporte?.Transportadora?.PessoaEnderecos.FirstOrDefault(w => w.Padrao)
                     };
                 }
 
