@@ -129,7 +129,18 @@ namespace TagEtiqueta.APP.ViewModel
             {
                 Task.Run(() =>
                 {
-                    LoadEtiquetas();
+                    try
+                    {
+                        LoadEtiquetas();
+                    }
+                    catch (Exception ex)
+                    {
+                        log.Error("Falha ao carregar a tela de etiquetas de volume", ex);
+                    }
+                    finally
+                    {
+                        IsBusy = App.AppState.IsBusy = false;
+                    }
                 });
             }
             }
@@ -304,13 +315,13 @@ namespace TagEtiqueta.APP.ViewModel
             // untouched so it can be corrected.
             ProdutoForm.Produto = tagOneService.GetProduto(ProdutoForm.CodigoProdutoEstoque);
 
-            if (ProdutoForm.Produto == null)
+            if (ProdutoForm.Produto == null || EmpresaSelecionada == null)
             {
                 App.AppState.IsBusy = false;
                 return;
             }
 
-            // EmpresaSelecionada must be non-null here, since it is dereferenced without a check.
+            // EmpresaSelecionada is non-null here, as checked above.
             tagOneService.AddProduto(new Etiqueta
             {
                 CodigoEmpresa = EmpresaSelecionada.CodigoEmpresa,
