@@ -85,25 +85,34 @@ namespace TagEtiqueta
                 rpt.LoadFromString(conteudo);
                 rpt.Prepare();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (tipo != 0)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+            }
 
             if (tipo == 0) { rpt.Design(); }
             else if (tipo == 1) { rpt.Print(); }
             else if (tipo == 2) { rpt.Show(); }
 
             FastReport.Export.Pdf.PDFExport export = new FastReport.Export.Pdf.PDFExport();
-            rpt.Export(export, @"C:\pdf.pdf");
+            rpt.Export(export, System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pdf.pdf"));
         }
         private void Environment_CustomSaveReport(object sender, FastReport.Design.OpenSaveReportEventArgs e)
         {
             if (e.FileName != EtiquetaLayout.NomeLayout)
             {
-                ViewModel.SaveLayout(new EtiquetaLayout()
+                var novoLayout = new EtiquetaLayout()
                 {
                     NomeLayout = e.FileName,
                     ConteudoLayout = Encoding.UTF8.GetBytes(e.Report.ReportResourceString),
                     TipoEtiqueta = 2
-                });
+                };
+                ViewModel.SaveLayout(novoLayout);
+                EtiquetaLayout = novoLayout;
             }
             else
             {
