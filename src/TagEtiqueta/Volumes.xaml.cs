@@ -99,7 +99,14 @@ namespace TagEtiqueta
                 report.LoadFromString(reportDesign);
                 report.Prepare();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (tipo != 0)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+            }
 
             if (tipo == 0)
             {
@@ -123,7 +130,9 @@ namespace TagEtiqueta
             // same name updates the open layout.
             if (e.FileName != EtiquetaLayout.NomeLayout)
             {
-                ViewModel.SaveLayout(new EtiquetaLayout() { NomeLayout = e.FileName, ConteudoLayout = Encoding.UTF8.GetBytes(e.Report.ReportResourceString), TipoEtiqueta = 4 });
+                var novoLayout = new EtiquetaLayout() { NomeLayout = e.FileName, ConteudoLayout = Encoding.UTF8.GetBytes(e.Report.ReportResourceString), TipoEtiqueta = 4 };
+                ViewModel.SaveLayout(novoLayout);
+                EtiquetaLayout = novoLayout;
             }
             else
             {
