@@ -128,6 +128,14 @@ namespace TagEtiqueta.Tests
             Executar(pagina.DeleteProdutoCommand, pagina.EmpresaSelecionada.CodigoEmpresa);
             Assert.Empty(pagina.Itens);
             Assert.NotEmpty(tagOneService.GetEtiquetas(2));
+
+            // The saved company is no longer active: the list load must still end.
+            var settings = database.GetSettings();
+            settings.CodigoEmpresa = 99;
+            database.SaveSettings(settings);
+            var semEmpresa = new ViewModelEtiqueta();
+            Assert.Null(semEmpresa.EmpresaSelecionada);
+            Executar(semEmpresa.LoadCommand);
         }
 
         [Fact]

@@ -103,7 +103,14 @@ namespace TagEtiqueta.APP.ViewModel
                 {
                     System.Threading.Tasks.Task.Run(() =>
                     {
-                        LoadEtiquetas();
+                        try
+                        {
+                            LoadEtiquetas();
+                        }
+                        finally
+                        {
+                            IsBusy = App.AppState.IsBusy = false;
+                        }
                     });
                 });
             }
@@ -222,7 +229,7 @@ namespace TagEtiqueta.APP.ViewModel
 
         private void AddProduto()
         {
-            if (ProdutoForm.Produto == null)
+            if (ProdutoForm.Produto == null || EmpresaSelecionada == null)
                 return;
             App.AppState.IsBusy = true;
             // The quantity is sent as entered, with no check here; zero is passed on unchanged.
