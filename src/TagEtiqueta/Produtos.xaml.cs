@@ -105,9 +105,14 @@ namespace TagEtiqueta
                 rpt.LoadFromString(conteudo);
                 rpt.Prepare();
             }
-            catch
+            catch (Exception ex)
             {
                 rpt.Clear();
+                if (tipo != 0)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
             }
 
             if (tipo == 0) { rpt.Design(); }
@@ -118,12 +123,14 @@ namespace TagEtiqueta
         {
             if (e.FileName != EtiquetaLayout.NomeLayout)
             {
-                ViewModel.SaveLayout(new EtiquetaLayout()
+                var novoLayout = new EtiquetaLayout()
                 {
                     NomeLayout = e.FileName,
                     ConteudoLayout = Encoding.UTF8.GetBytes(e.Report.ReportResourceString),
                     TipoEtiqueta = 1
-                });
+                };
+                ViewModel.SaveLayout(novoLayout);
+                EtiquetaLayout = novoLayout;
             }
             else
             {
