@@ -12,10 +12,10 @@ namespace TagEtiqueta.APP.ViewModel
     {
         private string _codigo;
         private string _origem;
-        private string _origemEndereco;
-        private PessoaEndereco _pessoaEndereco;
+        private string _origemDocumento;
+        private PessoaEndereco _origemEndereco;
         private string _destino;
-        private int _quatidade;
+        private int _quantidade;
         private string _responsavel;
         private DateTime _data;
         private string _destinoDocumento;
@@ -36,20 +36,16 @@ namespace TagEtiqueta.APP.ViewModel
             set { Set(ref _origem, value); }
         }
 
-        /// <summary>
-        /// Backed by the field named _origemEndereco, while OrigemEndereco uses _pessoaEndereco;
-        /// keep this pairing when renaming.
-        /// </summary>
         public string OrigemDocumento
         {
-            get { return _origemEndereco; }
-            set { Set(ref _origemEndereco, value); }
+            get { return _origemDocumento; }
+            set { Set(ref _origemDocumento, value); }
         }
 
         public PessoaEndereco OrigemEndereco
         {
-            get { return _pessoaEndereco; }
-            set { Set(ref _pessoaEndereco, value); }
+            get { return _origemEndereco; }
+            set { Set(ref _origemEndereco, value); }
         }
 
         public string Destino
@@ -71,8 +67,8 @@ namespace TagEtiqueta.APP.ViewModel
 
         public int Quantidade
         {
-            get { return _quatidade; }
-            set { Set(ref _quatidade, value); }
+            get { return _quantidade; }
+            set { Set(ref _quantidade, value); }
         }
 
         public string Responsavel
