@@ -66,9 +66,8 @@ public partial class App : Application
         AutoUpdater.UpdateMode = Mode.Forced;
         AutoUpdater.HttpUserAgent = "C# APP";
 
-        var authentication = gitAuthentication;
-        AutoUpdater.BasicAuthDownload = authentication;
-        AutoUpdater.BasicAuthXML = authentication;
+        AutoUpdater.BasicAuthDownload = gitAuthentication;
+        AutoUpdater.BasicAuthXML = gitAuthentication;
 
         AutoUpdater.Start(gitAuthentication.GetAssetUrl("update.xml"));
     }

@@ -85,8 +85,7 @@ namespace TagEtiqueta.APP.ViewModel
 		{
 			// The version comes from the entry assembly, the running executable, not from this
 			// library.
-			System.Version Appversao = System.Reflection.Assembly.GetEntryAssembly().GetName().Version;
-			Version = Appversao.ToString();
+			Version = System.Reflection.Assembly.GetEntryAssembly().GetName().Version.ToString();
 			Settings = database.GetSettings();
 			LoadEmpresas();
 		}
