@@ -23,7 +23,7 @@ public partial class App : Application
     public static string TagOneUrl;
     public static string GitHubApiUrl;
     public static AppState AppState = new();
-    GitAuthentication gitAuthentication = new GitAuthentication("example-org/TagEtiqueta", "<GITHUB_TOKEN>");
+    GitAuthentication gitAuthentication = new GitAuthentication("example-org/TagEtiqueta", ConfigurationManager.AppSettings["GitHubToken"]);
 
     public App()
     {

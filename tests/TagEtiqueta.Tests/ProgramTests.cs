@@ -15,7 +15,7 @@ namespace TagEtiqueta.Tests
         public void TheUpdateCheckFindsUpdateXmlInTheReleasesAndNoNewerVersion()
         {
             var server = Programa.Server;
-            // As App holds it, and as its CheckUpdate hands it to the updater.
+            // As App makes it from its GitHubToken setting (App.config's value), and as its CheckUpdate hands it to the updater.
             var authentication = new GitAuthentication("example-org/TagEtiqueta", "<GITHUB_TOKEN>");
             UpdateInfoEventArgs check = null;
             CheckForUpdateEventHandler handler = args => check = args;
